@@ -44,54 +44,54 @@ namespace DataRecoveryParser.Helper.Filter
             List<int> list = new List<int>();
             try
             {
-                int num = 0;
+                int statusBit = 0;
                 // Status bits 0 and 1 match FilterFileStatusType.Begin and End.
-                while (num <= 1)
+                while (statusBit <= 1)
                 {
-                    int num2 = 1 << num;
-                    if ((num2 & (int)fileStatus) != num2)
+                    int statusMask = 1 << statusBit;
+                    if ((statusMask & (int)fileStatus) != statusMask)
                     {
-                        num++;
+                        statusBit++;
                         continue;
                     }
                     // Type bits 2 to 11, the Begin and End values of FilterFileType.
-                    for (int i = 2; i <= 11; i++)
+                    for (int typeBit = 2; typeBit <= 11; typeBit++)
                     {
-                        int num3 = 1 << i;
-                        if ((num3 & (int)fileType) != num3)
+                        int typeMask = 1 << typeBit;
+                        if ((typeMask & (int)fileType) != typeMask)
                         {
                             continue;
                         }
                         // Size bits 12 to 16; a group with no bit set yields no keys at all.
-                        for (int j = 12; j <= 16; j++)
+                        for (int sizeBit = 12; sizeBit <= 16; sizeBit++)
                         {
-                            int num4 = 1 << j;
-                            if ((num4 & (int)fileSize) == num4)
+                            int sizeMask = 1 << sizeBit;
+                            if ((sizeMask & (int)fileSize) == sizeMask)
                             {
                                 // Time bits 17 to 22, including DayNull at bit 22.
-                                for (int k = 17; k <= 22; k++)
+                                for (int timeBit = 17; timeBit <= 22; timeBit++)
                                 {
-                                    int num5 = 1 << k;
-                                    if ((num5 & (int)timeType) != num5)
+                                    int timeMask = 1 << timeBit;
+                                    if ((timeMask & (int)timeType) != timeMask)
                                     {
                                         continue;
                                     }
                                     // Tag bits 23 to 26.
-                                    for (int l = 23; l <= 26; l++)
+                                    for (int tagBit = 23; tagBit <= 26; tagBit++)
                                     {
-                                        int num6 = 1 << l;
-                                        if ((num6 & (int)tagsType) == num6)
+                                        int tagMask = 1 << tagBit;
+                                        if ((tagMask & (int)tagsType) == tagMask)
                                         {
                                             // Example: LostFiles 1 | Photo 4 | Size0_1M 4096 |
                                             // Today 131072 | Artists 8388608 = 8523781.
-                                            list.Add(num2 | num3 | num4 | num5 | num6);
+                                            list.Add(statusMask | typeMask | sizeMask | timeMask | tagMask);
                                         }
                                     }
                                 }
                             }
                         }
                     }
-                    num++;
+                    statusBit++;
                 }
             }
             catch
