@@ -44,9 +44,9 @@ namespace DataRecoveryParser.Helper.Filter
             List<int> list = new List<int>();
             try
             {
-                int statusBit = 0;
+                int statusBit = (int)FilterFileStatusType.Begin;
                 // Status bits 0 and 1 match FilterFileStatusType.Begin and End.
-                while (statusBit <= 1)
+                while (statusBit <= (int)FilterFileStatusType.End)
                 {
                     int statusMask = 1 << statusBit;
                     if ((statusMask & (int)fileStatus) != statusMask)
@@ -55,7 +55,7 @@ namespace DataRecoveryParser.Helper.Filter
                         continue;
                     }
                     // Type bits 2 to 11, the Begin and End values of FilterFileType.
-                    for (int typeBit = 2; typeBit <= 11; typeBit++)
+                    for (int typeBit = (int)FilterFileType.Begin; typeBit <= (int)FilterFileType.End; typeBit++)
                     {
                         int typeMask = 1 << typeBit;
                         if ((typeMask & (int)fileType) != typeMask)
@@ -63,13 +63,13 @@ namespace DataRecoveryParser.Helper.Filter
                             continue;
                         }
                         // Size bits 12 to 16; a group with no bit set yields no keys at all.
-                        for (int sizeBit = 12; sizeBit <= 16; sizeBit++)
+                        for (int sizeBit = (int)FilterFileSizeType.Begin; sizeBit <= (int)FilterFileSizeType.End; sizeBit++)
                         {
                             int sizeMask = 1 << sizeBit;
                             if ((sizeMask & (int)fileSize) == sizeMask)
                             {
                                 // Time bits 17 to 22, including DayNull at bit 22.
-                                for (int timeBit = 17; timeBit <= 22; timeBit++)
+                                for (int timeBit = (int)FilterModifyTimeType.Begin; timeBit <= (int)FilterModifyTimeType.End; timeBit++)
                                 {
                                     int timeMask = 1 << timeBit;
                                     if ((timeMask & (int)timeType) != timeMask)
@@ -77,7 +77,7 @@ namespace DataRecoveryParser.Helper.Filter
                                         continue;
                                     }
                                     // Tag bits 23 to 26.
-                                    for (int tagBit = 23; tagBit <= 26; tagBit++)
+                                    for (int tagBit = (int)FilterTagsType.Begin; tagBit <= (int)FilterTagsType.End; tagBit++)
                                     {
                                         int tagMask = 1 << tagBit;
                                         if ((tagMask & (int)tagsType) == tagMask)
